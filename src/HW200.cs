@@ -390,6 +390,12 @@ namespace LANDAVAN
         // keep track of changes
         private bool bDirty = false;
 
+        static HW200()
+        {
+            initPropertyNames();
+            initMethodEventNames();
+            InitUIRes();
+        }
         public HW200()
         {
             Init();

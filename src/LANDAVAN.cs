@@ -1,5 +1,5 @@
 using System;
-using CyvoLix;
+using EPControl;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;

@@ -253,6 +253,7 @@ namespace LANDAVAN
 			this._Label3_0 = new System.Windows.Forms.Label();
 			this._Label8_0 = new System.Windows.Forms.Label();
 			this.fraSendAndReceive = new System.Windows.Forms.GroupBox();
+			this.btFindUSB = new System.Windows.Forms.Button();
 			this.Check7 = new System.Windows.Forms.CheckBox();
 			this.Check6 = new System.Windows.Forms.CheckBox();
 			this.lstResults = new System.Windows.Forms.ListBox();

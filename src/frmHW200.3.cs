@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Security.Policy;
-using ePower;
-using ePower.Interop;
 
 
 namespace LANDAVAN

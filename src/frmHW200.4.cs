@@ -100,6 +100,13 @@ namespace LANDAVAN
             this.fraSendAndReceive.TabIndex = 189;
             this.fraSendAndReceive.TabStop = false;
             this.fraSendAndReceive.Text = "USB COMMUNICATION CONTROL";
+            this.btFindUSB.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.btFindUSB.Location = new System.Drawing.Point(568, 424);
+            this.btFindUSB.Name = "btFindUSB";
+            this.btFindUSB.Size = new System.Drawing.Size(81, 25);
+            this.btFindUSB.TabIndex = 221;
+            this.btFindUSB.Text = "Find USB";
+            this.btFindUSB.Click += new System.EventHandler(this.btFindUSB_Click);
             this.Check7.Appearance = System.Windows.Forms.Appearance.Button;
             this.Check7.BackColor = System.Drawing.SystemColors.Control;
             this.Check7.Cursor = System.Windows.Forms.Cursors.Default;
@@ -426,6 +433,7 @@ namespace LANDAVAN
             this.Controls.Add(this._Frame3_1);
             this.Controls.Add(this._Frame3_0);
             this.Controls.Add(this.fraSendAndReceive);
+            this.Controls.Add(this.btFindUSB);
             this.Controls.Add(this.lstResults);
             this.Controls.Add(this.Label16);
             this.Controls.Add(this.Line2);

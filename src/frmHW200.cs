@@ -168,6 +168,7 @@ namespace LANDAVAN
 		public Label _Label3_0;
 		public Label _Label8_0;
 		public GroupBox fraSendAndReceive;
+		public Button btFindUSB;
 		public CheckBox Check7;
 		public CheckBox Check6;
 		public ListBox lstResults;
