@@ -148,6 +148,7 @@ namespace Example
                     Console.WriteLine("StaticDescription=" + hw.StaticDescription);
                     Console.WriteLine("ImageIcon=" + hw.ImageIcon.Size);
                     Console.WriteLine("DistributionFiles=" + hw.DistributionFiles());
+                    Console.WriteLine("Version=" + hw.Version);
                     Console.WriteLine("DeviceID=" + hw.DeviceID());
                     Console.WriteLine("HealthInfo=" + hw.HealthInfo());
                     return;

@@ -296,9 +296,8 @@ namespace LANDAVAN
 				if (Check6.CheckState == CheckState.Checked)
 				{
 					Check6.CheckState = CheckState.Unchecked;
-					// Passes the pause box to the enable-box handler, which sets that box's
-					// caption from its new unchecked state.
-					_Check5_CheckedChanged(Check6, new System.EventArgs());
+					// The pause box's own handler gives it its unpaused caption.
+					Check6_CheckedChanged(Check6, new System.EventArgs());
 				}
 
                 short i;

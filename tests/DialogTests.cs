@@ -94,6 +94,21 @@ namespace LANDAVAN.Tests
         }
 
         [Fact]
+        public void StopWhilePausedLeavesThePauseButtonReadyToPause()
+        {
+            frmHW200 f = new frmHW200();
+            f.SetHWObject(hw);
+            f.Show();
+            f.Check7.Checked = true;
+            f.Check6.Checked = true;
+            f.Check7.Checked = false;
+            Assert.False(f.Check6.Checked || f.Check6.Enabled);
+            f.Check7.Checked = true;
+            Assert.Equal("PAUSE", f.Check6.Text);
+            Assert.True(f.tmrContinuousDataCollect.Enabled);
+        }
+
+        [Fact]
         public void FindUsbSearchesAndSaysSo()
         {
             Environment.SetEnvironmentVariable("HW200LIM_DEVICES", "2");
@@ -107,6 +122,7 @@ namespace LANDAVAN.Tests
                 m.Close();
             });
             f.btFindUSB.PerformClick();
+            Assert.NotNull(message);
             Assert.IsNotType<frmHW200>(message);
             Assert.Equal("DEVICE FOUND", f._Label2_2.Text);
             Assert.Equal("DEVICE NOT FOUND", f._Label2_3.Text);
