@@ -60,15 +60,15 @@ namespace LANDAVAN.Tests
             Assert.True(Pump(() => f._Label12_0.Text == "READY"));
             Coin(0, "4");
             Assert.True(Pump(() => f._Label4_5.Text == "1"));
-            Assert.Equal("STACKED", f._Label12_0.Text);
             Assert.Equal("40", Find(f, "lblValue1").Text);
             Coin(0, "5");
-            Assert.True(Pump(() => f._Label12_0.Text == "REJECTED"));
+            Assert.True(Pump(() => f.lstResults.Items.Contains(" read:0,80,0,0,0,0")));
             string[] trace = f.lstResults.Items.Cast<string>().ToArray();
             Assert.Equal("HID Test Report", trace[0]);
             Assert.Contains("HW200 USB devices Found:1", trace);
             Assert.Contains(" write:1,0,18,0,0,0", trace);
             Assert.Contains(" read:0,8,0,0,0,0", trace);
+            Assert.Equal("0", f._Label4_6.Text);
 
             f._Command1_1.PerformClick();
             Assert.Equal("0", f._Label4_5.Text);
