@@ -58,9 +58,10 @@ namespace LANDAVAN.Tests
             Assert.True(Pump(() => f._Label2_1.Text == "DEVICE FOUND"));
             Assert.Equal("DEVICE NOT FOUND", f._Label2_2.Text);
             Assert.True(Pump(() => f._Label12_0.Text == "READY"));
+            int value = int.Parse(Find(f, "lblValue1").Text);
             Coin(0, "4");
             Assert.True(Pump(() => f._Label4_5.Text == "1"));
-            Assert.Equal("40", Find(f, "lblValue1").Text);
+            Assert.Equal((value + 40).ToString(), Find(f, "lblValue1").Text);
             Coin(0, "5");
             Assert.True(Pump(() => f.lstResults.Items.Contains(" read:0,80,0,0,0,0")));
             string[] trace = f.lstResults.Items.Cast<string>().ToArray();

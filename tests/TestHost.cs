@@ -30,6 +30,15 @@ namespace LANDAVAN.Tests
             Environment.SetEnvironmentVariable("HW200LIM_DEVICES", "1");
             HW200Util.fnHW200Lim_CloseDevAll();
             HW200Util.fnHW200Lim_GetSumValue();
+            HW200Util zeros = new HW200Util();
+            for (int i = 0; i < 4; i++)
+            {
+                HW200Util.fnHW200Lim_SetMode(i, 0, 0, 0, 0);
+                HW200Util.fnHW200Lim_SetConnect(i, 0, 0, 0);
+                zeros.SetChannels(i);
+                zeros.SetChannelsUsed(i);
+                zeros.SetValues(i);
+            }
             clsAppGlobals.RunMode = false;
             clsAppGlobals.OnLoadEventHandler = (bActions, id) => new clsTask((sender, e) => fired.Add(hw.getEventNameByID(id)));
             hw = NewHW200();
