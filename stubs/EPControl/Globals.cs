@@ -37,9 +37,7 @@ namespace EPControl
         public clsUIMessages(ushort count, ushort catID, string typeName, ushort baseID, string title)
         {
             texts = new string[count];
-            Title = title;
         }
-        public string Title { get; private set; }
         public ushort Count { get { return (ushort)texts.Length; } }
         public void SetDefault(ushort index, string text) { texts[index] = text; }
         public string GetText(ushort index) { return index < texts.Length ? texts[index] ?? "" : ""; }
