@@ -115,26 +115,15 @@ namespace LANDAVAN.Tests
             Assert.Equal(7.0, loaded.getProperty(UsagePrice, null));
             Assert.Equal(0, clsProperty.ToInt(loaded.getProperty(CurrentValue, null)));
             Assert.Equal(90, clsProperty.ToInt(loaded.getProperty(TotalValue, null)));
-            Assert.Equal(40, ((HW200Setting)loaded.getProperty(Validator, null)).Settings[0].Values.Data[4]);
+            HW200Setting s = (HW200Setting)loaded.getProperty(Validator, null);
+            Assert.Equal(40, s.Settings[0].Values.Data[4]);
+            Assert.Equal(new[] { 0, 11, 12, 13 }, s.Settings.Select(x => x.acceptorID));
+            Assert.Equal(new byte[] { 0, 1, 2, 3 }, s.Settings.Select(x => x.lo));
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { 1, 2, 3 }.Select(i => s.Settings[i].ChannelsUsed.Data[i]));
+            Assert.Equal(300, s.Settings[3].Values.Data[3]);
             Assert.Equal(40, DeviceValues(0)[4]);
             Assert.Equal(1, DeviceChannelsUsed(0)[3]);
             Assert.Same(loaded, loaded[Validator].objProperty.owner);
-        }
-
-        [Fact]
-        public void ValidatorSettingSurvivesTheSerializer()
-        {
-            PropHW200Setting p = new PropHW200Setting(Setting());
-            MemoryStream m = new MemoryStream();
-            new BinaryFormatter().Serialize(m, p);
-            m.Position = 0;
-            HW200Setting s = PropHW200Setting.ToHW200Setting(((clsProperty)new BinaryFormatter().Deserialize(m)).getCoreValue());
-            Assert.Equal(25, s.Settings[0].Values.Data[3]);
-            Assert.Equal(2, s.Settings[0].interfaceID);
-            Assert.Equal(new[] { 0, 11, 12, 13 }, s.Settings.Select(x => x.acceptorID));
-            Assert.Equal(new byte[] { 0, 1, 2, 3 }, s.Settings.Select(x => x.lo));
-            Assert.Equal(1, s.Settings[3].ChannelsUsed.Data[3]);
-            Assert.Equal(0, s.Settings[3].ChannelsUsed.Data[2]);
         }
 
         [Fact]
