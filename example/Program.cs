@@ -98,6 +98,7 @@ namespace Example
             string[] w = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             string cmd = w[0];
             string arg = line.Substring(cmd.Length).Trim();
+            int prop = w.Length == 3 ? PropIndex(w[1]) : -1;
             switch (cmd.ToLowerInvariant())
             {
                 case "props":
@@ -107,13 +108,13 @@ namespace Example
                     }
                     return;
                 case "set":
-                    if (w.Length < 3 || PropIndex(w[1]) < 0)
+                    if (prop < 0)
                     {
                         Console.WriteLine("unknown property: " + arg);
                         return;
                     }
-                    hw.setProperty(PropIndex(w[1]), null, w[2]);
-                    Console.WriteLine(hw.GetPropertyName(PropIndex(w[1])) + " = " + Prop(w[1]) + " Changed=" + hw.Changed);
+                    hw.setProperty(prop, null, w[2]);
+                    Console.WriteLine(hw.GetPropertyName(prop) + " = " + hw.getProperty(prop, null) + " Changed=" + hw.Changed);
                     return;
                 case "dialog":
                     object v = null;
@@ -166,12 +167,12 @@ namespace Example
             clsAction act = new clsAction(m);
             if (m is clsMethodSetProp)
             {
-                if (w.Length < 3 || PropIndex(w[1]) < 0)
+                if (prop < 0)
                 {
                     Console.WriteLine("unknown property: " + arg);
                     return;
                 }
-                act.methodParams[0].setTypeAndValue(new clsPerformerProp { PropertyID = PropIndex(w[1]) });
+                act.methodParams[0].setTypeAndValue(new clsPerformerProp { PropertyID = prop });
                 act.methodParams[1].setTypeAndValue(w[2]);
             }
             else if (m.ParamCount == 1)
