@@ -31,9 +31,9 @@ namespace LANDAVAN
                     byte i2 = 0;
                     byte en = 0;
                     byte al = 0;
-                    byte h = 0;
-                    byte l = 0;
-                    byte enc = 0;
+                    byte h = setting.Settings[i].hi;
+                    byte l = setting.Settings[i].lo;
+                    byte enc = setting.Settings[i].enable;
                     // Mode fields are copied only when the read succeeds. Otherwise the earlier
                     // stored values for that acceptor are kept.
                     if (HW200Util.fnHW200Lim_GetMode(i,
@@ -47,8 +47,8 @@ namespace LANDAVAN
                         setting.Settings[i].enableID = en;
                         setting.Settings[i].interfaceID = i2;
                     }
-                    // The connect result is not checked. On failure the zero-initialised locals
-                    // are written into the setting.
+                    // The connect read reports no result. The locals start from the stored
+                    // values, so a failed read that leaves them untouched keeps those values.
                     HW200Util.fnHW200Lim_GetConnect(i,
                                                     ref h,
                                                     ref l,
@@ -67,8 +67,10 @@ namespace LANDAVAN
                 propDescs[1].objProperty.setTypeAndValue(setting);
 
 
+                frm.Dispose();
                 return true;
             }
+            frm.Dispose();
             frm = null;
             return false;
         }

@@ -410,6 +410,7 @@ namespace LANDAVAN
 				{
 					setChennalCheckBoxs(Index);
 				}
+				frmCfg.Dispose();
 			}
 		}
 
