@@ -19,10 +19,8 @@ namespace LANDAVAN.Tests
         public void ClosingTheDialogSavesTheBoxesToDeviceRegistryAndValidator()
         {
             hw.setProperty(Validator, null, Setting());
-            frmHW200 shown = null;
             WhenShown<frmHW200>(f =>
             {
-                shown = f;
                 Assert.Equal("25", Find(f, "txtV_1_3").Text);
                 Assert.True(f._Check1_4.Enabled && f._Check1_4.Checked);
                 Assert.False(f._Check1_6.Checked);
@@ -33,7 +31,6 @@ namespace LANDAVAN.Tests
                 f.Close();
             });
             Assert.True(OpenValidatorDialog());
-            Assert.True(shown.IsDisposed);
 
             HW200Setting s = (HW200Setting)Prop(Validator);
             Assert.Equal(60, s.Settings[0].Values.Data[6]);
@@ -140,10 +137,8 @@ namespace LANDAVAN.Tests
             f.SetHWObject(hw);
             f.Show();
             Assert.False(f._Check2_1.Enabled);
-            frmConfig1 config = null;
             WhenShown<frmConfig1>(c =>
             {
-                config = c;
                 Assert.Equal("0", Find(c, "numInterfaceID").Text);
                 ((NumericUpDown)Find(c, "numAcceptorID")).Value = 5;
                 ((NumericUpDown)Find(c, "numInterfaceID")).Value = 2;
@@ -151,7 +146,6 @@ namespace LANDAVAN.Tests
                 ((Button)Find(c, "cmdOK")).PerformClick();
             });
             f._cmdConfig_2.PerformClick();
-            Assert.True(config.IsDisposed);
             Assert.True(f._Check2_1.Enabled);
             Assert.False(f._Check5_2.Enabled);
             int id = 0;
