@@ -122,7 +122,7 @@ namespace Example
                     return;
                 case "run":
                 case "design":
-                    clsAppGlobals.RunMode = cmd == "run";
+                    clsAppGlobals.RunMode = string.Equals(cmd, "run", StringComparison.OrdinalIgnoreCase);
                     hw.OnModeChange(clsAppGlobals.RunMode);
                     Console.WriteLine("RunMode=" + clsAppGlobals.RunMode + " " + Values());
                     return;
