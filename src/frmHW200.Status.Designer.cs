@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Timers;
 using EPControl;
 
 namespace LANDAVAN
@@ -13,7 +11,7 @@ namespace LANDAVAN
         /// <summary>
         /// Layout resumes only after all controls and event handlers are attached.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeStatusPanel()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmHW200));
             this._Label2_1.Location = new System.Drawing.Point(8, 24);

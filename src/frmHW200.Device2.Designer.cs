@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
-using System.Security.Policy;
 
 
 namespace LANDAVAN
@@ -12,7 +10,7 @@ namespace LANDAVAN
 		/// <summary>
 		/// Panel buttons reuse the _1 click handlers and carry Tag "1".
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeDevice2Panel()
 		{
 
 			//

@@ -4,7 +4,7 @@ namespace LANDAVAN
 {
 	public partial class frmHW200 : Form
 	{
-		private void InitializeComponentPart4()
+		private void InitializeDevice1Panel()
 		{
 			((Control)_Label8_1).BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
 			((Control)_Label8_1).Cursor = Cursors.Default;
