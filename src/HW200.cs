@@ -22,8 +22,7 @@ namespace LANDAVAN
             frm.SetHWObject(this);
             if (frm.ShowDialog(frmOwner) == DialogResult.OK)
             {
-                // Index 1 is ID_Validator.
-                HW200Setting setting = PropHW200Setting.ToHW200Setting(propDescs[1].objProperty.getCoreValue());
+                HW200Setting setting = PropHW200Setting.ToHW200Setting(propDescs[ID_Validator].objProperty.getCoreValue());
                 // Four acceptor slots, each with a 16-entry channel-used table and value table.
                 for (int i = 0; i < 4; i++)
                 {
@@ -64,7 +63,7 @@ namespace LANDAVAN
                         setting.Settings[i].Values.Data[j] = this.Values[i].Data[j];
                     }
                 }
-                propDescs[1].objProperty.setTypeAndValue(setting);
+                propDescs[ID_Validator].objProperty.setTypeAndValue(setting);
 
 
                 frm.Dispose();
@@ -80,7 +79,7 @@ namespace LANDAVAN
         /// </summary>
         private void loadSettings()
         {
-            HW200Setting setting = PropHW200Setting.ToHW200Setting(propDescs[1].objProperty.getCoreValue());
+            HW200Setting setting = PropHW200Setting.ToHW200Setting(propDescs[ID_Validator].objProperty.getCoreValue());
             for (int i = 0; i < 4; i++)
             {
                 HW200Util.fnHW200Lim_SetMode(i,
@@ -103,14 +102,12 @@ namespace LANDAVAN
                 }
             }
             LoadTotal();
-            // Index 7 is ID_TotalValue. It mirrors the total restored by LoadTotal.
-            propDescs[7].objProperty.setTypeAndValue(this.totalValue);
+            // TotalValue mirrors the total restored by LoadTotal.
+            propDescs[ID_TotalValue].objProperty.setTypeAndValue(this.totalValue);
         }
         public void FindUSBDev()
         {
-            // MethodCount is 11, which equals ID_DevCount, so this writes the USBCount property.
-            // Reordering either set of constants would break that link.
-            propDescs[MethodCount].objProperty.setTypeAndValue(HW200Util.FindHID());
+            propDescs[ID_DevCount].objProperty.setTypeAndValue(HW200Util.FindHID());
         }
         public void FireError(string err)
         {
@@ -198,7 +195,7 @@ namespace LANDAVAN
         }
         /// <summary>
         /// Besides closing the form, this closes every device and stores the USB count in the
-        /// property at index MethodCount.
+        /// USBCount property.
         /// </summary>
         private void closeRunForm()
         {
@@ -211,8 +208,7 @@ namespace LANDAVAN
                 frm = null;
             }
             HW200Util.fnHW200Lim_CloseDevAll();
-            // Same index coincidence as FindUSBDev: MethodCount equals ID_DevCount.
-            propDescs[MethodCount].objProperty.setTypeAndValue(HW200Util.fnHW200Lim_USBsFound());
+            propDescs[ID_DevCount].objProperty.setTypeAndValue(HW200Util.fnHW200Lim_USBsFound());
         }
         private void startCoin()
         {
@@ -233,7 +229,7 @@ namespace LANDAVAN
             // The timer runs only when TimePrice is positive and Paused is false. Paused defaults
             // to true, so time charging stays off until Resume is called.
             this.frm.Start(this.onTimeCost, (tv > 0) && !clsProperty.ToBool(propDescs[ID_Paused].objProperty.getCoreValue()));
-            propDescs[MethodCount].objProperty.setTypeAndValue(HW200Util.fnHW200Lim_USBsFound());
+            propDescs[ID_DevCount].objProperty.setTypeAndValue(HW200Util.fnHW200Lim_USBsFound());
         }
         /// <summary>
         /// Only acts in run mode. A disposed form is dropped first so ResumeTimer is never called
@@ -532,7 +528,7 @@ namespace LANDAVAN
         public void setDefault()
         {
             string s = this.InstanceName;
-            propDescs[0].objProperty.setProperty(s);
+            propDescs[ID_Name].objProperty.setProperty(s);
         }
         /// <summary>
         /// Replays every property except Name through OnPropertyChange so side effects such as
@@ -848,7 +844,7 @@ namespace LANDAVAN
         {
             get
             {
-                object o = propDescs[0].objProperty.getCoreValue();
+                object o = propDescs[ID_Name].objProperty.getCoreValue();
                 if (o == null)
                 {
                     return "";
@@ -857,7 +853,7 @@ namespace LANDAVAN
             }
             set
             {
-                propDescs[0].objProperty.setProperty(value);
+                propDescs[ID_Name].objProperty.setProperty(value);
                 this.Changed = true;
             }
         }
@@ -923,7 +919,7 @@ namespace LANDAVAN
             propDescs[ID_Name].bRuntimeReadOnly = true;
             propDescs[ID_Name].nAttributes = 1;
 
-            propDescs[ID_Validator] = new PropHW200SettingDesc((short)ID_Validator, false, null);
+            propDescs[ID_Validator] = new PropHW200SettingDesc(ID_Validator, false, null);
 
             propDescs[ID_TimePrice] = new clsPropertyDesc(ID_TimePrice, false, 0.0);
 
@@ -952,15 +948,15 @@ namespace LANDAVAN
 
             propDescs[ID_Monitor] = new clsPropBoolDesc(ID_Monitor, false, false);
 
-            propDescs[ID_DevCount] = new clsPropertyDesc((short)ID_DevCount, false, 0);
+            propDescs[ID_DevCount] = new clsPropertyDesc(ID_DevCount, false, 0);
             propDescs[ID_DevCount].bRuntimeReadOnly = true;
             propDescs[ID_DevCount].bReadOnly = true;
 
-            propDescs[ID_Error] = new clsPropBoolDesc((short)ID_Error, false, false);
+            propDescs[ID_Error] = new clsPropBoolDesc(ID_Error, false, false);
             propDescs[ID_Error].bRuntimeReadOnly = true;
             propDescs[ID_Error].bReadOnly = true;
 
-            propDescs[ID_ErrorText] = new clsPropertyDesc((short)ID_ErrorText, false, "");
+            propDescs[ID_ErrorText] = new clsPropertyDesc(ID_ErrorText, false, "");
             propDescs[ID_ErrorText].bRuntimeReadOnly = true;
             propDescs[ID_ErrorText].bReadOnly = true;
 
@@ -1148,7 +1144,7 @@ namespace LANDAVAN
             // type info	
 
             // performer					
-            objUIType = new clsUIMessages((ushort)(2), CatID, TYPENAME, 0,TYPENAME);
+            objUIType = new clsUIMessages(2, CatID, TYPENAME, 0,TYPENAME);
             objUIType.SetDefault(0, TYPENAME);
             objUIType.SetDefault(1, sDesc);
 
