@@ -109,9 +109,9 @@ namespace LANDAVAN
                     ReadBuffer[i].buffer[j] = 0;
                 }
                 WriteBuffer[i].buffer = new byte[6];
-                for (int j = 0; j < ReadBuffer[i].buffer.Length; j++)
+                for (int j = 0; j < WriteBuffer[i].buffer.Length; j++)
                 {
-                    ReadBuffer[i].buffer[j] = 0;
+                    WriteBuffer[i].buffer[j] = 0;
                 }
                 Channels[i].Init(MAXCHANNEL);
                 Values[i].Init(MAXCHANNEL);

@@ -19,7 +19,7 @@ namespace LANDAVAN
             string rtn = "";
             if (buffer != null)
             {
-                for (int i = 0; i < (int)buffer.Length; i++)
+                for (int i = 0; i < buffer.Length; i++)
                 {
                     if (i > 0) { rtn += ","; }
                     rtn += buffer[i].ToString("x");
@@ -170,7 +170,7 @@ namespace LANDAVAN
             {
                 // Each acceptor is written as a nested object under "hw0".."hw3", so hw200's own
                 // serialization handles its fields.
-                info.AddValue("hw" + i.ToString(), (object)Settings[i], typeof(hw200));
+                info.AddValue("hw" + i.ToString(), Settings[i], typeof(hw200));
             }
         }
 
@@ -240,12 +240,12 @@ namespace LANDAVAN
             // Writes defaults if oValue is not an HW200Setting, so the "c" entry always exists for
             // the deserializing constructor.
             HW200Setting c = ToHW200Setting(oValue);
-            info.AddValue("c", (object)c, typeof(HW200Setting));
+            info.AddValue("c", c, typeof(HW200Setting));
         }
         protected PropHW200Setting(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
-            oValue = (object)info.GetValue("c", typeof(HW200Setting));
+            oValue = info.GetValue("c", typeof(HW200Setting));
         }
 
         public object Clone() { return Clone2(); }

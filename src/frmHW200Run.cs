@@ -30,7 +30,7 @@ public class frmHW200Run : System.Windows.Forms.Form
 	{
 		if (disposing)
 		{
-			if (!((components == null)))
+			if (components != null)
 			{
 				components.Dispose();
 			}
@@ -165,7 +165,7 @@ public class frmHW200Run : System.Windows.Forms.Form
 					{
                         uint iErr = 0;
                         uint iProgramstep = 0;
-                        HW200Util.fnHW200Lim_GetPrgStatus((short)i, ref iErr, ref iProgramstep);
+                        HW200Util.fnHW200Lim_GetPrgStatus(i, ref iErr, ref iProgramstep);
 
                         objHW.FireError("  Error reading USB port. Error Code=" + iErr.ToString()+". Program Step="+iProgramstep.ToString());
 
