@@ -68,19 +68,14 @@ namespace LANDAVAN
 
 				for (var i = 0; i < 16; i++)
 				{
-					int ii;
-
+					// A text box that does not parse as an integer, such as empty or "12a", is
+					// skipped and the stored value stays as it was.
+					try
 					{
-						// A text box that does not parse as an integer, such as empty or "12a", is
-						// skipped and the stored value stays as it was.
-						try
-						{
-							ii = Convert.ToInt32(txtValue[i].Text);
-							hwUtil.Values[j].Data[i]= ii;
-						}
-						catch 
-						{
-						}
+						hwUtil.Values[j].Data[i] = Convert.ToInt32(txtValue[i].Text);
+					}
+					catch 
+					{
 					}
 
 					if (Check[i].Checked)
@@ -95,8 +90,8 @@ namespace LANDAVAN
 
 				// Both sets are sent per device after all 16 channels of that device are filled
 				// in.
-				hwUtil.SetValues((short)j);
-				hwUtil.SetChannelsUsed((short)j);
+				hwUtil.SetValues(j);
+				hwUtil.SetChannelsUsed(j);
 			}
 
 			// Runs once after all four devices have been updated.
@@ -108,11 +103,11 @@ namespace LANDAVAN
 
             for (int j = 0; j < 4; j++)
 			{
-				byte iType = 0;
-				byte iStatus = 0;
+				byte hi = 0;
+				byte lo = 0;
 				byte iConnect = 0;
 
-				MeterDisplay((short)j);
+				MeterDisplay(j);
 
 				switch (j)
 				{
@@ -141,7 +136,7 @@ namespace LANDAVAN
 
                 // The enable box for each device mirrors the connect flag read from that device,
                 // not a saved setting.
-                HW200Util.fnHW200Lim_GetConnect((short)j, ref iType, ref iStatus, ref iConnect);
+                HW200Util.fnHW200Lim_GetConnect(j, ref hi, ref lo, ref iConnect);
 				if (iConnect==0)
 				{
 					Check5[j].Checked = false;
@@ -195,14 +190,14 @@ namespace LANDAVAN
 		}
 		/// <summary>
 		/// Builds two channel masks per device from its 16 check boxes. Channels 0 to 7 set bits of
-		/// iRecv, and channels 8 to 15 set bits of iAData. For example, channels 0, 2 and 9 checked
-		/// give iRecv = 5 and iAData = 2.
+		/// lo, and channels 8 to 15 set bits of hi. For example, channels 0, 2 and 9 checked give
+		/// lo = 5 and hi = 2.
 		/// </summary>
 		private void setConnect()
 		{
             short i;
-            byte iRecv = 0;
-            byte iAData = 0;
+            byte lo = 0;
+            byte hi = 0;
             byte iConnect;
             System.Windows.Forms.CheckBox[] cb = null;
             for (i = 0; i < 4; i++)
@@ -225,8 +220,8 @@ namespace LANDAVAN
                         cb = Check4;
                     }
 
-                    iRecv = 0;
-                    iAData = 0;
+                    lo = 0;
+                    hi = 0;
                     // Every channel box of a device is disabled together, so checking box 0 tells
                     // whether the device's channels are selectable. Disabled devices send both
                     // masks as 0.
@@ -236,21 +231,21 @@ namespace LANDAVAN
                         {
                             if (cb[j].CheckState== CheckState.Checked)
                             {
-                                iRecv = (byte)(iRecv + (1 << j));
+                                lo = (byte)(lo + (1 << j));
                             }
                         }
                         for (short j = 8; j < 16; j++)
                         {
                             if (cb[j].CheckState == CheckState.Checked)
                             {
-                                iAData = (byte)(iAData + (1 << (j - 8)));
+                                hi = (byte)(hi + (1 << (j - 8)));
                             }
                         }
                     }
 
                     // A device is flagged connected only when its enable box is both enabled and
                     // checked.
-                    if ((bool)(Check5[i].Enabled) && (byte)(Check5[i].CheckState) == (byte)CheckState.Checked)
+                    if (Check5[i].Enabled && Check5[i].CheckState == CheckState.Checked)
                     {
                         iConnect = 1;
                     }
@@ -259,7 +254,7 @@ namespace LANDAVAN
                         iConnect = 0;
                     }
 
-                    HW200Util.fnHW200Lim_SetConnect(i, iAData, iRecv, iConnect);
+                    HW200Util.fnHW200Lim_SetConnect(i, hi, lo, iConnect);
 			}
 		}
 
@@ -325,12 +320,12 @@ namespace LANDAVAN
 		private void setChennalCheckBoxs(int Index)
 		{
             int i;
-            int iCs = 0;
-            byte iRecv = 0;
-            byte iAData = 0;
-            byte iThermoType = 0;
+            int acceptorID = 0;
+            byte alarmID = 0;
+            byte enableID = 0;
+            byte interfaceID = 0;
             // Changes nothing when the device mode cannot be read.
-            if (HW200Util.fnHW200Lim_GetMode((short)Index, ref iCs, ref iThermoType, ref iAData, ref iRecv))
+            if (HW200Util.fnHW200Lim_GetMode(Index, ref acceptorID, ref interfaceID, ref enableID, ref alarmID))
 			{
                 System.Windows.Forms.CheckBox[] cbs = null;
                 switch (Index)
@@ -349,9 +344,9 @@ namespace LANDAVAN
 						break;
 				}
 
-				// Only thermo type 2 allows per-channel selection. The boxes then take their
+				// Only interface ID 2 allows per-channel selection. The boxes then take their
 				// checked state from the stored channel flags. Other types lock all 16 boxes.
-				if (iThermoType == 2)
+				if (interfaceID == 2)
 				{
 					for (i = 0; i < 16; i++)
 					{
@@ -368,9 +363,9 @@ namespace LANDAVAN
 					}
 				}
 
-				// An iAData value of 3 disables the enable box. Values 0 to 2 enable it, and any
+				// An enable ID of 3 disables the enable box. Values 0 to 2 enable it, and any
 				// other value leaves it as it is.
-				switch (iAData)
+				switch (enableID)
 				{
 					case 0:
 						Check5[Index].Enabled = true;
@@ -393,8 +388,7 @@ namespace LANDAVAN
 		{
 
 			
-			System.Windows.Forms.Control ctMe = (System.Windows.Forms.Control) eventSender;
-			Button cmd = ctMe as Button;
+			Button cmd = eventSender as Button;
 			if (cmd != null)
 			{
 				// The button Tag holds the device index 0 to 3. A Tag that is missing or not
@@ -418,8 +412,7 @@ namespace LANDAVAN
 		{
 			
 
-			System.Windows.Forms.Control ctMe = (System.Windows.Forms.Control) eventSender;
-			Button cmd = ctMe as Button;
+			Button cmd = eventSender as Button;
 			if (cmd != null)
 			{
 				short Index = short.Parse(cmd.Tag.ToString());
@@ -555,7 +548,7 @@ namespace LANDAVAN
 
                             // Bit 3 of status byte 1 (mask 8) drives the green indicator. Meters
                             // refresh only when that bit is set and the device is in sync.
-                            if ((hwUtil.ReadBuffer[i].buffer[1] & (2 * 2 * 2)) != 0)
+                            if ((hwUtil.ReadBuffer[i].buffer[1] & 8) != 0)
 							{
                                 Label12[i].BackColor = System.Drawing.Color.Green;
                                 if (HW200Util.fnHW200Lim_InSync(i))
@@ -575,7 +568,7 @@ namespace LANDAVAN
 					{
                         uint iErr = 0;
                         uint iProgramstep = 0;
-                        HW200Util.fnHW200Lim_GetPrgStatus((short)i, ref iErr, ref iProgramstep);
+                        HW200Util.fnHW200Lim_GetPrgStatus(i, ref iErr, ref iProgramstep);
 
                         AddTrace("  err reading. LastErr=" + iErr.ToString() + " prgErr=" + iProgramstep.ToString());
 
@@ -592,7 +585,7 @@ namespace LANDAVAN
             int value;
             // Shows the device's single value, then its 16 channel readings. Non-zero readings are
             // drawn in bold.
-            value = HW200Util.fnHW200Lim_GetValue((short)intBus);
+            value = HW200Util.fnHW200Lim_GetValue(intBus);
 
             System.Windows.Forms.Label[] Label1 = null;
             switch (intBus)
@@ -615,7 +608,7 @@ namespace LANDAVAN
                     break;
 			}
 
-            hwUtil.GetChannels((short)intBus);
+            hwUtil.GetChannels(intBus);
             for (j = 0; j < 16; j++)
 			{
                 Label1[j].Text = hwUtil.Channels[intBus].Data[j].ToString();
@@ -675,7 +668,7 @@ namespace LANDAVAN
 
 			for (int i = 0; i < 4; i++)
 			{
-                if (HW200Util.fnHW200Lim_DevOpened((short)i))
+                if (HW200Util.fnHW200Lim_DevOpened(i))
 				{
                     Label2[i].ForeColor = System.Drawing.Color.Red;
                     Label2[i].Text = "DEVICE FOUND";
