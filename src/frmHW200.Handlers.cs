@@ -345,7 +345,7 @@ namespace LANDAVAN
 				}
 
 				// Only interface ID 2 allows per-channel selection. The boxes then take their
-				// checked state from the stored channel flags. Other types lock all 16 boxes.
+				// checked state from the stored channel flags. Other IDs lock all 16 boxes.
 				if (interfaceID == 2)
 				{
 					for (i = 0; i < 16; i++)
